@@ -4,7 +4,6 @@ using APKHelper.APKHelper_XamlTypeInfo;
 using APKHelper.Controls;
 using ColorCode.Styling;
 using CommunityToolkit.WinUI.UI.Converters;
-
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
 using Xunit;
