@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Microsoft.UI.Text;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 
@@ -9,7 +10,7 @@ namespace APKHelper.Controls
     /// </summary>
     public sealed class CapabilitiesInfoControl : UserControl
     {
-        private readonly TextBlock _head = new TextBlock { FontSize = 20, FontWeight = new global::Windows.UI.Text.FontWeight(600), Margin = new Thickness(0, 0, 0, 8) };
+        private readonly TextBlock _head = new TextBlock { FontSize = 20, FontWeight = FontWeights.SemiBold, Margin = new Thickness(0, 0, 0, 8) };
         private readonly ItemsControl _list = new ItemsControl();
         private string _headText;
         private List<string> _capabilitiesList;
